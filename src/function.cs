@@ -30,7 +30,8 @@ public class function : MonoBehaviour
 				// rateCounter 3, indexes 3, 6 and 9 pass, and index 0 also passes. A rateCounter
 				// of zero throws a divide-by-zero error.
 				if (indexGameover % int.Parse (rateSource ["rateCounter"].ToString ()) == 0 && rateSource ["CanRate_"].ToString () == "YES") {
-
+					UnityEngine.iOS.Device.RequestStoreReview ();
+					ES2.Save (true, GamePublic.sceneObjectFile + "?tag=isRating");
 				}
 			}
 

@@ -57,3 +57,14 @@ namespace UnityEngine
 		}
 	}
 }
+
+namespace UnityEngine.iOS
+{
+	public static class Device
+	{
+		public static void RequestStoreReview ()
+		{
+			Debug.Log ("store review requested");
+		}
+	}
+}
