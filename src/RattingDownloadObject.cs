@@ -26,8 +26,9 @@ public class RattingDownloadObject : MonoBehaviour {
 	{
 		WWW www = new WWW (GamePublic.urlratting);
 		yield return www;
-		// Saves even when the request failed, so a failed fetch can overwrite earlier settings.
-		ES2.Save (www.text, GamePublic.sceneObjectFile+"?tag=Ratting");
+		if (www.error == null) {
+			ES2.Save (www.text, GamePublic.sceneObjectFile+"?tag=Ratting");
+		}
 		print (" == save ratting == ");
 		Destroy (gameObject);
 		// Runs after Destroy(gameObject) because Destroy takes effect at the end of the frame, so

@@ -47,12 +47,14 @@ namespace UnityEngine
 	public class WWW
 	{
 		public string text = "";
+		public string error;
 
 		public WWW (string url)
 		{
 			try {
 				text = new System.Net.WebClient ().DownloadString (url);
-			} catch (System.Net.WebException) {
+			} catch (System.Net.WebException e) {
+				error = e.Message;
 			}
 		}
 	}

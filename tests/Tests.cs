@@ -20,6 +20,8 @@ public class RattingDownloadObjectTests
 		File.WriteAllText (file, Settings ("YES"));
 		GamePublic.urlratting = "file://" + file;
 		new RattingDownloadObject ().SendMessage ("Start");
+		GamePublic.urlratting += "x";
+		new RattingDownloadObject ().SendMessage ("Start");
 		Assert.Equal (Settings ("YES"), ES2.Load<string> (GamePublic.sceneObjectFile + "?tag=Ratting"));
 	}
 
