@@ -8,7 +8,7 @@ public class function : MonoBehaviour
 	{
 		if (ES2.Exists (GamePublic.sceneObjectFile + "?tag=Ratting")) {
 			// The Ratting tag holds a plist text whose root is cast to a string-keyed dictionary.
-			System.Collections.Generic.Dictionary<string, object> rateSource = (System.Collections.Generic.Dictionary<string, object>)PlistCS.Plist.readPlistSource ((string)ES2.Load<string> (GamePublic.sceneObjectFile + "?tag=Ratting"));
+			System.Collections.Generic.Dictionary<string, object> rateSource = (System.Collections.Generic.Dictionary<string, object>)PlistCS.Plist.readPlistSource (ES2.Load<string> (GamePublic.sceneObjectFile + "?tag=Ratting"));
 			if (rateSource ["CanshowCustomPopup"].ToString () == "YES") {
 				string PopupName = rateSource ["custom_popup_name"].ToString ();	
 				string text = rateSource ["custom_popup_text"].ToString ();
@@ -24,7 +24,7 @@ public class function : MonoBehaviour
 			return;
 		}
 		if (ES2.Exists (GamePublic.sceneObjectFile + "?tag=Ratting")) {
-				System.Collections.Generic.Dictionary<string, object> rateSource = (System.Collections.Generic.Dictionary<string, object>)PlistCS.Plist.readPlistSource ((string)ES2.Load<string> (GamePublic.sceneObjectFile + "?tag=Ratting"));
+				System.Collections.Generic.Dictionary<string, object> rateSource = (System.Collections.Generic.Dictionary<string, object>)PlistCS.Plist.readPlistSource (ES2.Load<string> (GamePublic.sceneObjectFile + "?tag=Ratting"));
 				Debug.Log ("indexGameOver:" + indexGameover + " == " + rateSource ["rateCounter"].ToString ());
 				// The check passes on game overs that are multiples of rateCounter: with
 				// rateCounter 3, indexes 3, 6 and 9 pass, and index 0 also passes. A rateCounter
